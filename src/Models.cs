@@ -108,5 +108,9 @@ namespace Sellalio.ClientLibrary.Management
         }
     }
     
+    public partial class FieldPropertiesDto 
+    {
+    }
+    
 }
 #pragma warning restore 1591

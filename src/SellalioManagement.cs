@@ -46,4 +46,8 @@ namespace Sellalio.ClientLibrary.Management
         public System.Guid? ContentId { get; set; }
     
     }
+
+    public class ErrorDto 
+    {
+    }
 }
